@@ -7,7 +7,7 @@ namespace WcfLib.Host
     public static class Program
     {
         /// <summary>
-        /// Opens a ServiceHost a class at baseAddress + class name + "/", an endpoint a contract.
+        /// Opens one ServiceHost for each class at baseAddress + class name + "/", one endpoint for each contract.
         /// </summary>
         public static List<ServiceHost> Open(string baseAddress)
         {
